@@ -18,7 +18,7 @@ namespace WindowsApplication3
         private string seikai;
         private string fullpath;
         private int savemondaiindex = 0;
-        private string stCurrentDir = System.IO.Directory.GetCurrentDirectory() + @"\";
+        private string stCurrentDir = System.IO.Directory.GetCurrentDirectory() + Path.DirectorySeparatorChar;
 
         public チョー適当な最大5択出題プログラム()
         {
@@ -29,10 +29,6 @@ namespace WindowsApplication3
         {
             int 添え字 = 0;
             Random Rnd = new Random();
-            // The previous load shrank this array to its line count, so it is grown back to 2000
-            // slots before refilling. A file with more than 2000 non-empty lines throws inside the
-            // try below.
-            Array.Resize(ref this.mondaidata, 2000);
 
             this.sentakusi1.Enabled = false;
             this.sentakusi2.Enabled = false;
@@ -55,6 +51,10 @@ namespace WindowsApplication3
 
             if (result == DialogResult.OK)
             {
+                // The previous load shrank this array to its line count, so it is grown back to 2000
+                // slots before refilling. A file with more than 2000 non-empty lines throws inside the
+                // try below.
+                Array.Resize(ref this.mondaidata, 2000);
                 this.textBox1.Text = "";
                 this.sentakusi1.Text = "";
                 this.sentakusi2.Text = "";
@@ -72,9 +72,9 @@ namespace WindowsApplication3
                 {
                     file = new FileStream(this.openFileDialog1.FileName, FileMode.Open);
                     StreamReader sr = new StreamReader(file);
-                    // This is the folder of the question file, with a trailing backslash. Picture
-                    // names in the file are resolved against it.
-                    fullpath = openFileDialog1.FileName.Substring(0, openFileDialog1.FileName.LastIndexOf("\\")) + "\\";
+                    // This is the folder of the question file, with a trailing directory separator.
+                    // Picture names in the file are resolved against it.
+                    fullpath = openFileDialog1.FileName.Substring(0, openFileDialog1.FileName.LastIndexOf(Path.DirectorySeparatorChar)) + Path.DirectorySeparatorChar;
                     while (sr.Peek() != -1)
                     {
                         string str = sr.ReadLine();
@@ -133,8 +133,8 @@ namespace WindowsApplication3
                 かれんととは変わった性格を持っていてそれが君には副作用よ = this.openFileDialog1.FileName;
                 // This keeps only the file name for the title. For example, "C:\q\a.mnd" becomes
                 // "\a.mnd", and then "a.mnd".
-                かれんととは変わった性格を持っていてそれが君には副作用よ = かれんととは変わった性格を持っていてそれが君には副作用よ.Remove(0, かれんととは変わった性格を持っていてそれが君には副作用よ.LastIndexOf("\\"));
-                かれんととは変わった性格を持っていてそれが君には副作用よ = かれんととは変わった性格を持っていてそれが君には副作用よ.Replace("\\", "");
+                かれんととは変わった性格を持っていてそれが君には副作用よ = かれんととは変わった性格を持っていてそれが君には副作用よ.Remove(0, かれんととは変わった性格を持っていてそれが君には副作用よ.LastIndexOf(Path.DirectorySeparatorChar));
+                かれんととは変わった性格を持っていてそれが君には副作用よ = かれんととは変わった性格を持っていてそれが君には副作用よ.Replace(Path.DirectorySeparatorChar.ToString(), "");
                 this.Text = "チョー適当な最大5択出題プログラム - " + かれんととは変わった性格を持っていてそれが君には副作用よ;
             }
         }
