@@ -38,9 +38,9 @@ namespace WindowsApplication3
 
             DialogResult result = this.openFileDialog1.ShowDialog();
 
-            // A cancelled dialog re-enables the answers only when a question is already on screen.
-            // Otherwise they stay disabled.
-            if (result == DialogResult.Cancel && this.sentakusi1.Text != "")
+            // A cancelled dialog re-enables the answers only when a question is on screen and not
+            // yet answered. Otherwise they stay disabled.
+            if (result == DialogResult.Cancel && this.sentakusi1.Text != "" && this.jishinganaicheck.Enabled)
             {
                 this.sentakusi1.Enabled = true;
                 this.sentakusi2.Enabled = true;
@@ -53,7 +53,7 @@ namespace WindowsApplication3
             {
                 // The previous load shrank this array to its line count, so it is grown back to 2000
                 // slots before refilling. A file with more than 2000 non-empty lines throws inside the
-                // try below.
+                // try below and is not loaded.
                 Array.Resize(ref this.mondaidata, 2000);
                 this.textBox1.Text = "";
                 this.sentakusi1.Text = "";
@@ -70,7 +70,7 @@ namespace WindowsApplication3
                 FileStream file = null;
                 try
                 {
-                    file = new FileStream(this.openFileDialog1.FileName, FileMode.Open);
+                    file = new FileStream(this.openFileDialog1.FileName, FileMode.Open, FileAccess.Read);
                     StreamReader sr = new StreamReader(file);
                     // This is the folder of the question file, with a trailing directory separator.
                     // Picture names in the file are resolved against it.
@@ -100,6 +100,13 @@ namespace WindowsApplication3
                 }
                 catch
                 {
+                    this.mondaisu = 0;
+                    MessageBox.Show("読み込めませんでしたorz");
+                }
+                finally
+                {
+                    if (file != null)
+                        file.Close();
                 }
 
                 // 問題文シャッフル
@@ -218,7 +225,10 @@ namespace WindowsApplication3
                    {
                        try
                        {
+                           Image old = pictureBox1.Image;
                            pictureBox1.Image = new Bitmap(fullpath + img);
+                           if (old != null)
+                               old.Dispose();
                        }
                        catch
                        {
@@ -548,7 +558,7 @@ namespace WindowsApplication3
             {
                 // The settings file sits in the working directory at start. A missing file leaves
                 // Settei all null.
-                fs = new FileStream(stCurrentDir + "Max5taku.ini", FileMode.Open);
+                fs = new FileStream(stCurrentDir + "Max5taku.ini", FileMode.Open, FileAccess.Read);
                 file = new StreamReader(fs);
                     int num = 0;
                     while (file.Peek() != -1)
@@ -613,14 +623,21 @@ namespace WindowsApplication3
         private void チョー適当な最大5択出題プログラム_FormClosed(object sender, FormClosedEventArgs e)
         {
             // This always rewrites the file, in the same three-line layout that Form1_shown parses
-            // back.
-            FileStream fs = new FileStream(stCurrentDir + "Max5taku.ini", FileMode.Create);
-            StreamWriter file = new StreamWriter(fs);
-            file.WriteLine("【設定ファイルなので触らないでください(´・ω・｀)】");
-            file.WriteLine("ButtonSkip=" + this.正解の場合はボタン入力をスキップするToolStripMenuItem.Checked);
-            file.WriteLine("WaitTime=" + this.ボタン有効化までの待ち時間を0にするToolStripMenuItem.Checked);
-            file.Close();
-            fs.Close();
+            // back. A file that cannot be written is reported, and the close goes on.
+            try
+            {
+                FileStream fs = new FileStream(stCurrentDir + "Max5taku.ini", FileMode.Create);
+                StreamWriter file = new StreamWriter(fs);
+                file.WriteLine("【設定ファイルなので触らないでください(´・ω・｀)】");
+                file.WriteLine("ButtonSkip=" + this.正解の場合はボタン入力をスキップするToolStripMenuItem.Checked);
+                file.WriteLine("WaitTime=" + this.ボタン有効化までの待ち時間を0にするToolStripMenuItem.Checked);
+                file.Close();
+                fs.Close();
+            }
+            catch
+            {
+                MessageBox.Show("設定を保存できませんでしたorz");
+            }
         }
 
         private void toolStripMenuItem3_Click(object sender, EventArgs e)

@@ -36,6 +36,10 @@ namespace WindowsApplication3.Tests
                 Assert.Equal(2, quiz.Get<int>("mondaisu"));
                 Assert.Equal("チョー適当な最大5択出題プログラム - a.mnd", quiz.Form.Text);
                 Assert.True(quiz.Get<ToolStripMenuItem>("スタートToolStripMenuItem").Enabled);
+                // Another program holding the file for reading only leaves it readable here too.
+                using (File.Open(Path.Combine(quiz.Dir, "a.mnd"), FileMode.Open, FileAccess.Read, FileShare.Read))
+                    quiz.Load("a.mnd", null);
+                Assert.Equal(2, quiz.Get<int>("mondaisu"));
             }
         }
 
@@ -154,6 +158,10 @@ namespace WindowsApplication3.Tests
                 quiz.Pick(true);
                 quiz.Pump(() => quiz.Get<ToolStripTextBox>("syutsudaisutextbox").Text.StartsWith("【2問中 第2問】"));
                 Assert.StartsWith("【2問中 第2問】", quiz.Get<ToolStripTextBox>("syutsudaisutextbox").Text);
+                // A settings file that cannot be written is reported on close instead of crashing.
+                using (File.Open(Path.Combine(dir, "Max5taku.ini"), FileMode.Open, FileAccess.Read, FileShare.None))
+                    quiz.Form.Close();
+                Assert.Equal("設定を保存できませんでしたorz", quiz.Messages.Last());
             }
         }
 
