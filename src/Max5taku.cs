@@ -136,13 +136,13 @@ namespace WindowsApplication3
                 this.間違えた問題を2巡目以降の出題に反映するToolStripMenuItem.Enabled = false;
                 this.syutsudaisutextbox.Text = "";
                 this.pictureBox1.BackColor = Color.FromArgb(212, 208, 200);
-                String かれんととは変わった性格を持っていてそれが君には副作用よ;
-                かれんととは変わった性格を持っていてそれが君には副作用よ = this.openFileDialog1.FileName;
+                String ファイル名;
+                ファイル名 = this.openFileDialog1.FileName;
                 // This keeps only the file name for the title. For example, "C:\q\a.mnd" becomes
                 // "\a.mnd", and then "a.mnd".
-                かれんととは変わった性格を持っていてそれが君には副作用よ = かれんととは変わった性格を持っていてそれが君には副作用よ.Remove(0, かれんととは変わった性格を持っていてそれが君には副作用よ.LastIndexOf(Path.DirectorySeparatorChar));
-                かれんととは変わった性格を持っていてそれが君には副作用よ = かれんととは変わった性格を持っていてそれが君には副作用よ.Replace(Path.DirectorySeparatorChar.ToString(), "");
-                this.Text = "チョー適当な最大5択出題プログラム - " + かれんととは変わった性格を持っていてそれが君には副作用よ;
+                ファイル名 = ファイル名.Remove(0, ファイル名.LastIndexOf(Path.DirectorySeparatorChar));
+                ファイル名 = ファイル名.Replace(Path.DirectorySeparatorChar.ToString(), "");
+                this.Text = "チョー適当な最大5択出題プログラム - " + ファイル名;
             }
         }
 
