@@ -64,7 +64,7 @@ namespace WindowsApplication3
             this.sentakusi1.TabIndex = 0;
             this.sentakusi1.TabStop = true;
             this.sentakusi1.UseVisualStyleBackColor = false;
-            this.sentakusi1.Click += new System.EventHandler(this.sentakusi1_CheckedChanged);
+            this.sentakusi1.Click += new System.EventHandler(this.sentakusi1_Click);
             // 
             // sentakusi2
             // 
@@ -79,7 +79,7 @@ namespace WindowsApplication3
             this.sentakusi2.TabIndex = 1;
             this.sentakusi2.TabStop = true;
             this.sentakusi2.UseVisualStyleBackColor = false;
-            this.sentakusi2.Click += new System.EventHandler(this.sentakusi2_CheckedChanged);
+            this.sentakusi2.Click += new System.EventHandler(this.sentakusi2_Click);
             // 
             // sentakusi3
             // 
@@ -94,7 +94,7 @@ namespace WindowsApplication3
             this.sentakusi3.TabIndex = 2;
             this.sentakusi3.TabStop = true;
             this.sentakusi3.UseVisualStyleBackColor = false;
-            this.sentakusi3.Click += new System.EventHandler(this.sentakusi3_CheckedChanged);
+            this.sentakusi3.Click += new System.EventHandler(this.sentakusi3_Click);
             // 
             // sentakusi4
             // 
@@ -109,7 +109,7 @@ namespace WindowsApplication3
             this.sentakusi4.TabIndex = 3;
             this.sentakusi4.TabStop = true;
             this.sentakusi4.UseVisualStyleBackColor = false;
-            this.sentakusi4.Click += new System.EventHandler(this.sentakusi4_CheckedChanged);
+            this.sentakusi4.Click += new System.EventHandler(this.sentakusi4_Click);
             // 
             // pictureBox1
             // 
@@ -279,7 +279,7 @@ namespace WindowsApplication3
             this.sentakusi5.TabIndex = 4;
             this.sentakusi5.TabStop = true;
             this.sentakusi5.UseVisualStyleBackColor = false;
-            this.sentakusi5.Click += new System.EventHandler(this.sentakusi5_CheckedChanged);
+            this.sentakusi5.Click += new System.EventHandler(this.sentakusi5_Click);
             // 
             // zannenlabel
             // 
@@ -393,7 +393,7 @@ namespace WindowsApplication3
             this.Name = "チョー適当な最大5択出題プログラム";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "チョー適当な最大5択出題プログラム";
-            this.Shown += new System.EventHandler(this.Form1_shown);
+            this.Shown += new System.EventHandler(this.チョー適当な最大5択出題プログラム_Shown);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.チョー適当な最大5択出題プログラム_FormClosed);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
             this.menuStrip1.ResumeLayout(false);

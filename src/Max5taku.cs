@@ -337,7 +337,7 @@ namespace WindowsApplication3
            }
         }
 
-        private void sentakusi1_CheckedChanged(object sender, EventArgs e)
+        private void sentakusi1_Click(object sender, EventArgs e)
         {
             // Answers are judged by text equality with seikai. Two answers with the same text as
             // the correct one would both count as right.
@@ -366,7 +366,7 @@ namespace WindowsApplication3
             this.timer1.Enabled = true;
         }
 
-        private void sentakusi2_CheckedChanged(object sender, EventArgs e)
+        private void sentakusi2_Click(object sender, EventArgs e)
         {
             if (seikai == sentakusi2.Text)
             {
@@ -392,7 +392,7 @@ namespace WindowsApplication3
             this.timer1.Enabled = true;
         }
 
-        private void sentakusi3_CheckedChanged(object sender, EventArgs e)
+        private void sentakusi3_Click(object sender, EventArgs e)
         {
             if (seikai == sentakusi3.Text)
             {
@@ -419,7 +419,7 @@ namespace WindowsApplication3
             this.timer1.Enabled = true;
         }
 
-        private void sentakusi4_CheckedChanged(object sender, EventArgs e)
+        private void sentakusi4_Click(object sender, EventArgs e)
         {
             if (seikai == sentakusi4.Text)
             {
@@ -445,7 +445,7 @@ namespace WindowsApplication3
             this.timer1.Enabled = true;
         }
 
-        private void sentakusi5_CheckedChanged(object sender, EventArgs e)
+        private void sentakusi5_Click(object sender, EventArgs e)
         {
             if (seikai == sentakusi5.Text)
             {
@@ -540,7 +540,7 @@ namespace WindowsApplication3
             }
         }
 
-        private void Form1_shown(object sender, EventArgs e)
+        private void チョー適当な最大5択出題プログラム_Shown(object sender, EventArgs e)
         {
             this.timer1.Enabled  = false;
             this.seikailabel.Visible = false;
@@ -622,8 +622,8 @@ namespace WindowsApplication3
 
         private void チョー適当な最大5択出題プログラム_FormClosed(object sender, FormClosedEventArgs e)
         {
-            // This always rewrites the file, in the same three-line layout that Form1_shown parses
-            // back. A file that cannot be written is reported, and the close goes on.
+            // This always rewrites the file, in the same three-line layout that the Shown handler
+            // parses back. A file that cannot be written is reported, and the close goes on.
             try
             {
                 FileStream fs = new FileStream(stCurrentDir + "Max5taku.ini", FileMode.Create);
