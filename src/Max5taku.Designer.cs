@@ -44,7 +44,7 @@ namespace WindowsApplication3
             this.BMPnotLoad = new System.Windows.Forms.Label();
             this.jishinganaicheck = new System.Windows.Forms.CheckBox();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
-            this.間違えた問題を2巡目以降の出題に反映するToolStripMenuItem = new System.Windows.Forms.CheckBox();
+            this.間違えた問題を2巡目以降の出題に反映するCheckBox = new System.Windows.Forms.CheckBox();
             this.saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
             this.menuStrip1.SuspendLayout();
@@ -348,20 +348,20 @@ namespace WindowsApplication3
             this.toolTip1.SetToolTip(this.jishinganaicheck, "自信がない問題にチェックしてから回答すると、2巡目以降の出題に反映する事ができます。");
             this.jishinganaicheck.UseVisualStyleBackColor = true;
             // 
-            // 間違えた問題を2巡目以降の出題に反映するToolStripMenuItem
+            // 間違えた問題を2巡目以降の出題に反映するCheckBox
             // 
-            this.間違えた問題を2巡目以降の出題に反映するToolStripMenuItem.AutoSize = true;
-            this.間違えた問題を2巡目以降の出題に反映するToolStripMenuItem.Checked = true;
-            this.間違えた問題を2巡目以降の出題に反映するToolStripMenuItem.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.間違えた問題を2巡目以降の出題に反映するToolStripMenuItem.Enabled = false;
-            this.間違えた問題を2巡目以降の出題に反映するToolStripMenuItem.Font = new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.間違えた問題を2巡目以降の出題に反映するToolStripMenuItem.Location = new System.Drawing.Point(502, 427);
-            this.間違えた問題を2巡目以降の出題に反映するToolStripMenuItem.Name = "間違えた問題を2巡目以降の出題に反映するToolStripMenuItem";
-            this.間違えた問題を2巡目以降の出題に反映するToolStripMenuItem.Size = new System.Drawing.Size(281, 17);
-            this.間違えた問題を2巡目以降の出題に反映するToolStripMenuItem.TabIndex = 10;
-            this.間違えた問題を2巡目以降の出題に反映するToolStripMenuItem.Text = "間違えた問題を2巡目以降の出題に反映する";
-            this.toolTip1.SetToolTip(this.間違えた問題を2巡目以降の出題に反映するToolStripMenuItem, "間違えた問題を2巡目以降の出題に反映する事ができます。");
-            this.間違えた問題を2巡目以降の出題に反映するToolStripMenuItem.UseVisualStyleBackColor = true;
+            this.間違えた問題を2巡目以降の出題に反映するCheckBox.AutoSize = true;
+            this.間違えた問題を2巡目以降の出題に反映するCheckBox.Checked = true;
+            this.間違えた問題を2巡目以降の出題に反映するCheckBox.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.間違えた問題を2巡目以降の出題に反映するCheckBox.Enabled = false;
+            this.間違えた問題を2巡目以降の出題に反映するCheckBox.Font = new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.間違えた問題を2巡目以降の出題に反映するCheckBox.Location = new System.Drawing.Point(502, 427);
+            this.間違えた問題を2巡目以降の出題に反映するCheckBox.Name = "間違えた問題を2巡目以降の出題に反映するCheckBox";
+            this.間違えた問題を2巡目以降の出題に反映するCheckBox.Size = new System.Drawing.Size(281, 17);
+            this.間違えた問題を2巡目以降の出題に反映するCheckBox.TabIndex = 10;
+            this.間違えた問題を2巡目以降の出題に反映するCheckBox.Text = "間違えた問題を2巡目以降の出題に反映する";
+            this.toolTip1.SetToolTip(this.間違えた問題を2巡目以降の出題に反映するCheckBox, "間違えた問題を2巡目以降の出題に反映する事ができます。");
+            this.間違えた問題を2巡目以降の出題に反映するCheckBox.UseVisualStyleBackColor = true;
             // 
             // saveFileDialog1
             // 
@@ -374,7 +374,7 @@ namespace WindowsApplication3
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(794, 505);
-            this.Controls.Add(this.間違えた問題を2巡目以降の出題に反映するToolStripMenuItem);
+            this.Controls.Add(this.間違えた問題を2巡目以降の出題に反映するCheckBox);
             this.Controls.Add(this.jishinganaicheck);
             this.Controls.Add(this.sentakusi5);
             this.Controls.Add(this.menuStrip1);
@@ -430,7 +430,7 @@ namespace WindowsApplication3
         private System.Windows.Forms.ToolStripMenuItem ボタン有効化までの待ち時間を0にするToolStripMenuItem;
         private System.Windows.Forms.CheckBox jishinganaicheck;
         private System.Windows.Forms.ToolTip toolTip1;
-        private System.Windows.Forms.CheckBox 間違えた問題を2巡目以降の出題に反映するToolStripMenuItem;
+        private System.Windows.Forms.CheckBox 間違えた問題を2巡目以降の出題に反映するCheckBox;
         private System.Windows.Forms.Label BMPnotLoad;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem3;
         private System.Windows.Forms.SaveFileDialog saveFileDialog1;

@@ -125,7 +125,7 @@ namespace WindowsApplication3
 
                 this.toolStripMenuItem3.Enabled = false;
                 this.スタートToolStripMenuItem.Enabled = true;
-                this.間違えた問題を2巡目以降の出題に反映するToolStripMenuItem.Checked = true;
+                this.間違えた問題を2巡目以降の出題に反映するCheckBox.Checked = true;
                 this.button1.Enabled = false;
                 this.seikailabel.Visible = false;
                 this.zannenlabel.Visible = false;
@@ -133,7 +133,7 @@ namespace WindowsApplication3
                 this.BMPnotLoad.Visible = false;
                 this.pictureBox1.Visible = false;
                 this.jishinganaicheck.Enabled = false;
-                this.間違えた問題を2巡目以降の出題に反映するToolStripMenuItem.Enabled = false;
+                this.間違えた問題を2巡目以降の出題に反映するCheckBox.Enabled = false;
                 this.syutsudaisutextbox.Text = "";
                 this.pictureBox1.BackColor = Color.FromArgb(212, 208, 200);
                 String ファイル名;
@@ -333,7 +333,7 @@ namespace WindowsApplication3
                // answer given next.
                this.jishinganaicheck.Checked = false;
                this.jishinganaicheck.Enabled = true;
-               this.間違えた問題を2巡目以降の出題に反映するToolStripMenuItem.Enabled = true;
+               this.間違えた問題を2巡目以降の出題に反映するCheckBox.Enabled = true;
            }
         }
 
@@ -362,7 +362,7 @@ namespace WindowsApplication3
             this.sentakusi4.Enabled = false;
             this.sentakusi5.Enabled = false;
             this.jishinganaicheck.Enabled = false;
-            this.間違えた問題を2巡目以降の出題に反映するToolStripMenuItem.Enabled = false;
+            this.間違えた問題を2巡目以降の出題に反映するCheckBox.Enabled = false;
             this.timer1.Enabled = true;
         }
 
@@ -388,7 +388,7 @@ namespace WindowsApplication3
             this.sentakusi4.Enabled = false;
             this.sentakusi5.Enabled = false;
             this.jishinganaicheck.Enabled = false;
-            this.間違えた問題を2巡目以降の出題に反映するToolStripMenuItem.Enabled = false;
+            this.間違えた問題を2巡目以降の出題に反映するCheckBox.Enabled = false;
             this.timer1.Enabled = true;
         }
 
@@ -415,7 +415,7 @@ namespace WindowsApplication3
             this.sentakusi4.Enabled = false;
             this.sentakusi5.Enabled = false;
             this.jishinganaicheck.Enabled = false;
-            this.間違えた問題を2巡目以降の出題に反映するToolStripMenuItem.Enabled = false;
+            this.間違えた問題を2巡目以降の出題に反映するCheckBox.Enabled = false;
             this.timer1.Enabled = true;
         }
 
@@ -441,7 +441,7 @@ namespace WindowsApplication3
             this.sentakusi4.Enabled = false;
             this.sentakusi5.Enabled = false;
             this.jishinganaicheck.Enabled = false;
-            this.間違えた問題を2巡目以降の出題に反映するToolStripMenuItem.Enabled = false;
+            this.間違えた問題を2巡目以降の出題に反映するCheckBox.Enabled = false;
             this.timer1.Enabled = true;
         }
 
@@ -466,7 +466,7 @@ namespace WindowsApplication3
             this.sentakusi4.Enabled = false;
             this.sentakusi5.Enabled = false;
             this.jishinganaicheck.Enabled = false;
-            this.間違えた問題を2巡目以降の出題に反映するToolStripMenuItem.Enabled = false;
+            this.間違えた問題を2巡目以降の出題に反映するCheckBox.Enabled = false;
             this.timer1.Enabled = true;
         }
 
@@ -483,7 +483,7 @@ namespace WindowsApplication3
 
             // The question is kept for the next round when it was marked unsure, or when it was
             // missed and the replay box is ticked. This is recorded before setsumon moves on.
-            if ((jishinganaicheck.Checked == true) || ((間違えた問題を2巡目以降の出題に反映するToolStripMenuItem.Checked == true) && zannenlabel.Visible == true))
+            if ((jishinganaicheck.Checked == true) || ((間違えた問題を2巡目以降の出題に反映するCheckBox.Checked == true) && zannenlabel.Visible == true))
             {
                 savemondaidata[savemondaiindex] = mondaidata[setsumon];
                 savemondaiindex++;

@@ -100,7 +100,7 @@ namespace WindowsApplication3.Tests
                     char n = quiz.Question[1];
                     // 3 is right but unsure; 4 is missed with the replay box cleared.
                     quiz.Get<CheckBox>("jishinganaicheck").Checked = n == '3';
-                    quiz.Get<CheckBox>("間違えた問題を2巡目以降の出題に反映するToolStripMenuItem").Checked = n != '4';
+                    quiz.Get<CheckBox>("間違えた問題を2巡目以降の出題に反映するCheckBox").Checked = n != '4';
                     quiz.Answer(n == '1' || n == '3');
                     quiz.Click("button1");
                 }
