@@ -26,10 +26,10 @@ namespace WindowsApplication3
             this.timer1 = new System.Windows.Forms.Timer(this.components);
             this.seikailabel = new System.Windows.Forms.Label();
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
-            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.メニューToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.スタートToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
+            this.問題の読み込みToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.問題を保存ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.aboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.syutsudaisutextbox = new System.Windows.Forms.ToolStripTextBox();
@@ -169,7 +169,7 @@ namespace WindowsApplication3
             // 
             this.menuStrip1.AutoSize = false;
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripMenuItem1,
+            this.メニューToolStripMenuItem,
             this.syutsudaisutextbox,
             this.設定ToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
@@ -180,17 +180,17 @@ namespace WindowsApplication3
             this.menuStrip1.TabIndex = 6;
             this.menuStrip1.Text = "menuStrip1";
             // 
-            // toolStripMenuItem1
+            // メニューToolStripMenuItem
             // 
-            this.toolStripMenuItem1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.メニューToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.スタートToolStripMenuItem,
-            this.toolStripMenuItem2,
-            this.toolStripMenuItem3,
+            this.問題の読み込みToolStripMenuItem,
+            this.問題を保存ToolStripMenuItem,
             this.toolStripSeparator1,
             this.aboutToolStripMenuItem});
-            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-            this.toolStripMenuItem1.Size = new System.Drawing.Size(52, 20);
-            this.toolStripMenuItem1.Text = "メニュー";
+            this.メニューToolStripMenuItem.Name = "メニューToolStripMenuItem";
+            this.メニューToolStripMenuItem.Size = new System.Drawing.Size(52, 20);
+            this.メニューToolStripMenuItem.Text = "メニュー";
             // 
             // スタートToolStripMenuItem
             // 
@@ -200,20 +200,20 @@ namespace WindowsApplication3
             this.スタートToolStripMenuItem.Text = "スタート";
             this.スタートToolStripMenuItem.Click += new System.EventHandler(this.スタートToolStripMenuItem_Click);
             // 
-            // toolStripMenuItem2
+            // 問題の読み込みToolStripMenuItem
             // 
-            this.toolStripMenuItem2.Name = "toolStripMenuItem2";
-            this.toolStripMenuItem2.Size = new System.Drawing.Size(191, 22);
-            this.toolStripMenuItem2.Text = "問題の読み込み";
-            this.toolStripMenuItem2.Click += new System.EventHandler(this.toolStripMenuItem2_Click);
+            this.問題の読み込みToolStripMenuItem.Name = "問題の読み込みToolStripMenuItem";
+            this.問題の読み込みToolStripMenuItem.Size = new System.Drawing.Size(191, 22);
+            this.問題の読み込みToolStripMenuItem.Text = "問題の読み込み";
+            this.問題の読み込みToolStripMenuItem.Click += new System.EventHandler(this.問題の読み込みToolStripMenuItem_Click);
             // 
-            // toolStripMenuItem3
+            // 問題を保存ToolStripMenuItem
             // 
-            this.toolStripMenuItem3.Enabled = false;
-            this.toolStripMenuItem3.Name = "toolStripMenuItem3";
-            this.toolStripMenuItem3.Size = new System.Drawing.Size(191, 22);
-            this.toolStripMenuItem3.Text = "2巡目以降の問題を保存";
-            this.toolStripMenuItem3.Click += new System.EventHandler(this.toolStripMenuItem3_Click);
+            this.問題を保存ToolStripMenuItem.Enabled = false;
+            this.問題を保存ToolStripMenuItem.Name = "問題を保存ToolStripMenuItem";
+            this.問題を保存ToolStripMenuItem.Size = new System.Drawing.Size(191, 22);
+            this.問題を保存ToolStripMenuItem.Text = "2巡目以降の問題を保存";
+            this.問題を保存ToolStripMenuItem.Click += new System.EventHandler(this.問題を保存ToolStripMenuItem_Click);
             // 
             // toolStripSeparator1
             // 
@@ -414,9 +414,9 @@ namespace WindowsApplication3
         private System.Windows.Forms.Timer timer1;
         private System.Windows.Forms.Label seikailabel;
         private System.Windows.Forms.MenuStrip menuStrip1;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem メニューToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem スタートToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem2;
+        private System.Windows.Forms.ToolStripMenuItem 問題の読み込みToolStripMenuItem;
         private System.Windows.Forms.OpenFileDialog openFileDialog1;
         private System.Windows.Forms.RadioButton sentakusi5;
         private System.Windows.Forms.Label zannenlabel;
@@ -432,7 +432,7 @@ namespace WindowsApplication3
         private System.Windows.Forms.ToolTip toolTip1;
         private System.Windows.Forms.CheckBox 間違えた問題を2巡目以降の出題に反映するCheckBox;
         private System.Windows.Forms.Label BMPnotLoad;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem3;
+        private System.Windows.Forms.ToolStripMenuItem 問題を保存ToolStripMenuItem;
         private System.Windows.Forms.SaveFileDialog saveFileDialog1;
     }
 }

@@ -25,7 +25,7 @@ namespace WindowsApplication3
             InitializeComponent();
         }
 
-        private void toolStripMenuItem2_Click(object sender, EventArgs e)
+        private void 問題の読み込みToolStripMenuItem_Click(object sender, EventArgs e)
         {
             int 添え字 = 0;
             Random Rnd = new Random();
@@ -123,7 +123,7 @@ namespace WindowsApplication3
                 }
 
 
-                this.toolStripMenuItem3.Enabled = false;
+                this.問題を保存ToolStripMenuItem.Enabled = false;
                 this.スタートToolStripMenuItem.Enabled = true;
                 this.間違えた問題を2巡目以降の出題に反映するCheckBox.Checked = true;
                 this.button1.Enabled = false;
@@ -156,7 +156,7 @@ namespace WindowsApplication3
            }
            else
            {
-               this.toolStripMenuItem3.Enabled = false;
+               this.問題を保存ToolStripMenuItem.Enabled = false;
                this.スタートToolStripMenuItem.Enabled = false;
                Random Rnd = new Random();
                String[] 選択肢;
@@ -510,7 +510,7 @@ namespace WindowsApplication3
                     Array.Resize(ref this.mondaidata, this.mondaisu);
                     // The save buffer is restored to 2000 slots for collecting in the next round.
                     Array.Resize(ref savemondaidata, 2000);
-                    toolStripMenuItem3.Enabled = true;
+                    問題を保存ToolStripMenuItem.Enabled = true;
                 }
 
                 // 問題文シャッフル
@@ -640,7 +640,7 @@ namespace WindowsApplication3
             }
         }
 
-        private void toolStripMenuItem3_Click(object sender, EventArgs e)
+        private void 問題を保存ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             DialogResult result = saveFileDialog1.ShowDialog();
             if (result == DialogResult.OK)

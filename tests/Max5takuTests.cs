@@ -131,7 +131,7 @@ namespace WindowsApplication3.Tests
                         quiz.Click("button1");
                 }
                 quiz.Get<SaveFileDialog>("saveFileDialog1").FileName = Path.Combine(quiz.Dir, "kept.mnd");
-                quiz.Click("toolStripMenuItem3");
+                quiz.Click("問題を保存ToolStripMenuItem");
                 Assert.Equal(new byte[] { 0xFF, 0xFE }, File.ReadAllBytes(Path.Combine(quiz.Dir, "kept.mnd")).Take(2));
                 quiz.Load("kept.mnd", null);
                 Assert.Equal(new[] { "Q2,A2,B2,,,,\r\n", "Q3,A3,B3,,,,\r\n" }, quiz.Get<string[]>("mondaidata").OrderBy(q => q));
@@ -208,7 +208,7 @@ namespace WindowsApplication3.Tests
                 quiz.Load("a.mnd", "Q1,A1,B1,,,,\nQ2,A2,B2,,,,\n");
                 quiz.Click("スタートToolStripMenuItem");
                 quiz.Cancel = true;
-                quiz.Click("toolStripMenuItem2");
+                quiz.Click("問題の読み込みToolStripMenuItem");
                 quiz.Cancel = false;
                 for (int k = 0; k < 3; k++)
                 {

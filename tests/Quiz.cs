@@ -75,7 +75,7 @@ namespace WindowsApplication3.Tests
             if (text != null)
                 File.WriteAllText(path, text);
             Get<OpenFileDialog>("openFileDialog1").FileName = path;
-            Click("toolStripMenuItem2");
+            Click("問題の読み込みToolStripMenuItem");
         }
 
         public string Question
