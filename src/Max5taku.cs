@@ -493,10 +493,9 @@ namespace WindowsApplication3
             if (setsumon == mondaisu)
             {
                 this.button1.Text = "再度チャレンジする";
-                double 正解率 = 0;
                 // This is the percentage correct. For example, 7 of 10 gives 70, shown rounded as
                 // "70".
-                正解率 = double.Parse(seitousu.ToString()) / double.Parse(mondaisu.ToString()) * 100;
+                double 正解率 = (double)seitousu / mondaisu * 100;
                 MessageBox.Show("回答終了! 正答数は" + mondaisu.ToString() + "問中" + seitousu.ToString() + "問でした。" + "\n　　　　 正答率は" + 正解率.ToString("0") + "%でした。");
 
                 // When questions were kept, they become the whole next round. mondaidata is large
@@ -645,8 +644,7 @@ namespace WindowsApplication3
             DialogResult result = saveFileDialog1.ShowDialog();
             if (result == DialogResult.OK)
             {
-                FileStream file = null;
-                file = new FileStream(saveFileDialog1.FileName, FileMode.Create);
+                FileStream file = new FileStream(saveFileDialog1.FileName, FileMode.Create);
                 // The file is written as UTF-16. Each stored line already ends in "\r\n", so
                 // entries are written with no separator.
                 StreamWriter streamWriter1 = new StreamWriter(file, System.Text.Encoding.GetEncoding("utf-16"));
