@@ -310,9 +310,6 @@ namespace WindowsApplication3
                     this.sentakusi3.Enabled = true;
                     this.sentakusi4.Enabled = true;
                     this.sentakusi5.Enabled = true;
-                    // The array is grown back to 5. It is local, so this does not affect the next
-                    // question.
-                    Array.Resize(ref 選択肢, 5);
                }
                catch
                {
